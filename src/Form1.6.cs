@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using System.Timers;
-using Dundas.WinControls.Gauge;
 
 namespace I2CDemo
 {
@@ -52,6 +51,14 @@ namespace I2CDemo
             public int dbch_size;
             public int dbch_devicetype;
             public int dbch_reserved;
+        }
+        public enum DBTDeviceTypes
+        {
+            DBT_DEVTYP_DEVICEINTERFACE = 0x5
+        }
+        public enum DEVICE_NOTIFY
+        {
+            DEVICE_NOTIFY_WINDOW_HANDLE = 0
         }
     }
 }

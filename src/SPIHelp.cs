@@ -5,6 +5,7 @@ using System.Windows.Forms;
 
 namespace I2CDemo
 {
+    public delegate void thread_update_help_display(int p_index);
 	/// <summary>
 	/// Summary description for Form2.
 	/// </summary>
