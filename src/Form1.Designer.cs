@@ -1620,6 +1620,7 @@ namespace I2CDemo
             numericIndicator10.Location = new System.Drawing.PointF(40F, 272F);
             numericIndicator10.Name = "Gain";
             numericIndicator10.Size = new System.Drawing.SizeF(90F, 22F);
+            numericIndicator10.Value = 1D;
             this.gaugeContainer_PGA.NumericIndicators.Add(numericIndicator10);
             numericIndicator11.DecimalPlaces = 3;
             numericIndicator11.Location = new System.Drawing.PointF(170F, 272F);
