@@ -273,7 +273,6 @@ namespace I2CDemo
             this.checkBox_PGA_Couple = new System.Windows.Forms.CheckBox();
             this.tabPageGPIO = new System.Windows.Forms.TabPage();
             this.label_Blink_IO = new System.Windows.Forms.Label();
-            this.label22 = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.gaugeContainer_IO_IODir = new Dundas.Gauges.WinControl.GaugeContainer();
             this.button_io_read_iodir = new System.Windows.Forms.Button();
@@ -1850,7 +1849,6 @@ namespace I2CDemo
             // tabPageGPIO
             // 
             this.tabPageGPIO.Controls.Add(this.label_Blink_IO);
-            this.tabPageGPIO.Controls.Add(this.label22);
             this.tabPageGPIO.Controls.Add(this.label12);
             this.tabPageGPIO.Controls.Add(this.gaugeContainer_IO_IODir);
             this.tabPageGPIO.Controls.Add(this.button_io_read_iodir);
@@ -1910,20 +1908,12 @@ namespace I2CDemo
             this.label_Blink_IO.TabIndex = 110;
             this.label_Blink_IO.Text = "Set the board's device-select jumper to the I/O expander.";
             // 
-            // label22
-            // 
-            this.label22.AutoSize = true;
-            this.label22.Location = new System.Drawing.Point(86, 30);
-            this.label22.Name = "label22";
-            this.label22.TabIndex = 111;
-            this.label22.Text = "Bit 7 . . . . . . . . . . . . . . . . . . . . . . . . 0";
-            // 
             // label12
             // 
             this.label12.AutoSize = true;
             this.label12.Location = new System.Drawing.Point(10, 56);
             this.label12.Name = "label12";
-            this.label12.TabIndex = 112;
+            this.label12.TabIndex = 111;
             this.label12.Text = "IODIR";
             // 
             // gaugeContainer_IO_IODir
@@ -1964,7 +1954,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_IODir.Location = new System.Drawing.Point(80, 50);
             this.gaugeContainer_IO_IODir.Name = "gaugeContainer_IO_IODir";
             this.gaugeContainer_IO_IODir.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_IODir.TabIndex = 113;
+            this.gaugeContainer_IO_IODir.TabIndex = 112;
             this.gaugeContainer_IO_IODir.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_IODir_MouseDown);
             // 
             // button_io_read_iodir
@@ -1972,7 +1962,7 @@ namespace I2CDemo
             this.button_io_read_iodir.Location = new System.Drawing.Point(290, 50);
             this.button_io_read_iodir.Name = "button_io_read_iodir";
             this.button_io_read_iodir.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_iodir.TabIndex = 114;
+            this.button_io_read_iodir.TabIndex = 113;
             this.button_io_read_iodir.Text = "Read";
             this.button_io_read_iodir.UseVisualStyleBackColor = true;
             this.button_io_read_iodir.Click += new System.EventHandler(this.button_io_read_iodir_Click);
@@ -1982,7 +1972,7 @@ namespace I2CDemo
             this.label13.AutoSize = true;
             this.label13.Location = new System.Drawing.Point(10, 86);
             this.label13.Name = "label13";
-            this.label13.TabIndex = 115;
+            this.label13.TabIndex = 114;
             this.label13.Text = "IPOL";
             // 
             // gaugeContainer_IO_IPOL
@@ -2023,7 +2013,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_IPOL.Location = new System.Drawing.Point(80, 80);
             this.gaugeContainer_IO_IPOL.Name = "gaugeContainer_IO_IPOL";
             this.gaugeContainer_IO_IPOL.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_IPOL.TabIndex = 116;
+            this.gaugeContainer_IO_IPOL.TabIndex = 115;
             this.gaugeContainer_IO_IPOL.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_IPOL_MouseDown);
             // 
             // button_io_read_ipol
@@ -2031,7 +2021,7 @@ namespace I2CDemo
             this.button_io_read_ipol.Location = new System.Drawing.Point(290, 80);
             this.button_io_read_ipol.Name = "button_io_read_ipol";
             this.button_io_read_ipol.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_ipol.TabIndex = 117;
+            this.button_io_read_ipol.TabIndex = 116;
             this.button_io_read_ipol.Text = "Read";
             this.button_io_read_ipol.UseVisualStyleBackColor = true;
             this.button_io_read_ipol.Click += new System.EventHandler(this.button_io_read_ipol_Click);
@@ -2041,7 +2031,7 @@ namespace I2CDemo
             this.label14.AutoSize = true;
             this.label14.Location = new System.Drawing.Point(10, 116);
             this.label14.Name = "label14";
-            this.label14.TabIndex = 118;
+            this.label14.TabIndex = 117;
             this.label14.Text = "GPINTEN";
             // 
             // gaugeContainer_IO_GPINTEN
@@ -2082,7 +2072,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_GPINTEN.Location = new System.Drawing.Point(80, 110);
             this.gaugeContainer_IO_GPINTEN.Name = "gaugeContainer_IO_GPINTEN";
             this.gaugeContainer_IO_GPINTEN.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_GPINTEN.TabIndex = 119;
+            this.gaugeContainer_IO_GPINTEN.TabIndex = 118;
             this.gaugeContainer_IO_GPINTEN.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_GPINTEN_MouseDown);
             // 
             // button_io_read_gpinten
@@ -2090,7 +2080,7 @@ namespace I2CDemo
             this.button_io_read_gpinten.Location = new System.Drawing.Point(290, 110);
             this.button_io_read_gpinten.Name = "button_io_read_gpinten";
             this.button_io_read_gpinten.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_gpinten.TabIndex = 120;
+            this.button_io_read_gpinten.TabIndex = 119;
             this.button_io_read_gpinten.Text = "Read";
             this.button_io_read_gpinten.UseVisualStyleBackColor = true;
             this.button_io_read_gpinten.Click += new System.EventHandler(this.button_io_read_gpinten_Click);
@@ -2100,7 +2090,7 @@ namespace I2CDemo
             this.label15.AutoSize = true;
             this.label15.Location = new System.Drawing.Point(10, 146);
             this.label15.Name = "label15";
-            this.label15.TabIndex = 121;
+            this.label15.TabIndex = 120;
             this.label15.Text = "DEFVAL";
             // 
             // gaugeContainer_IO_DEFVAL
@@ -2141,7 +2131,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_DEFVAL.Location = new System.Drawing.Point(80, 140);
             this.gaugeContainer_IO_DEFVAL.Name = "gaugeContainer_IO_DEFVAL";
             this.gaugeContainer_IO_DEFVAL.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_DEFVAL.TabIndex = 122;
+            this.gaugeContainer_IO_DEFVAL.TabIndex = 121;
             this.gaugeContainer_IO_DEFVAL.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_DEFVAL_MouseDown);
             // 
             // button_io_read_defval
@@ -2149,7 +2139,7 @@ namespace I2CDemo
             this.button_io_read_defval.Location = new System.Drawing.Point(290, 140);
             this.button_io_read_defval.Name = "button_io_read_defval";
             this.button_io_read_defval.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_defval.TabIndex = 123;
+            this.button_io_read_defval.TabIndex = 122;
             this.button_io_read_defval.Text = "Read";
             this.button_io_read_defval.UseVisualStyleBackColor = true;
             this.button_io_read_defval.Click += new System.EventHandler(this.button_io_read_defval_Click);
@@ -2159,7 +2149,7 @@ namespace I2CDemo
             this.label16.AutoSize = true;
             this.label16.Location = new System.Drawing.Point(10, 176);
             this.label16.Name = "label16";
-            this.label16.TabIndex = 124;
+            this.label16.TabIndex = 123;
             this.label16.Text = "INTCON";
             // 
             // gaugeContainer_IO_INTCON
@@ -2200,7 +2190,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_INTCON.Location = new System.Drawing.Point(80, 170);
             this.gaugeContainer_IO_INTCON.Name = "gaugeContainer_IO_INTCON";
             this.gaugeContainer_IO_INTCON.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_INTCON.TabIndex = 125;
+            this.gaugeContainer_IO_INTCON.TabIndex = 124;
             this.gaugeContainer_IO_INTCON.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_INTCON_MouseDown);
             // 
             // button_io_read_intcon
@@ -2208,7 +2198,7 @@ namespace I2CDemo
             this.button_io_read_intcon.Location = new System.Drawing.Point(290, 170);
             this.button_io_read_intcon.Name = "button_io_read_intcon";
             this.button_io_read_intcon.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_intcon.TabIndex = 126;
+            this.button_io_read_intcon.TabIndex = 125;
             this.button_io_read_intcon.Text = "Read";
             this.button_io_read_intcon.UseVisualStyleBackColor = true;
             this.button_io_read_intcon.Click += new System.EventHandler(this.button_io_read_intcon_Click);
@@ -2218,7 +2208,7 @@ namespace I2CDemo
             this.label17.AutoSize = true;
             this.label17.Location = new System.Drawing.Point(10, 206);
             this.label17.Name = "label17";
-            this.label17.TabIndex = 127;
+            this.label17.TabIndex = 126;
             this.label17.Text = "GPPU";
             // 
             // gaugeContainer_IO_GPPU
@@ -2259,7 +2249,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_GPPU.Location = new System.Drawing.Point(80, 200);
             this.gaugeContainer_IO_GPPU.Name = "gaugeContainer_IO_GPPU";
             this.gaugeContainer_IO_GPPU.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_GPPU.TabIndex = 128;
+            this.gaugeContainer_IO_GPPU.TabIndex = 127;
             this.gaugeContainer_IO_GPPU.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_GPPU_MouseDown);
             // 
             // button_io_read_gppu
@@ -2267,7 +2257,7 @@ namespace I2CDemo
             this.button_io_read_gppu.Location = new System.Drawing.Point(290, 200);
             this.button_io_read_gppu.Name = "button_io_read_gppu";
             this.button_io_read_gppu.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_gppu.TabIndex = 129;
+            this.button_io_read_gppu.TabIndex = 128;
             this.button_io_read_gppu.Text = "Read";
             this.button_io_read_gppu.UseVisualStyleBackColor = true;
             this.button_io_read_gppu.Click += new System.EventHandler(this.button_io_read_gppu_Click);
@@ -2277,7 +2267,7 @@ namespace I2CDemo
             this.label18.AutoSize = true;
             this.label18.Location = new System.Drawing.Point(10, 236);
             this.label18.Name = "label18";
-            this.label18.TabIndex = 130;
+            this.label18.TabIndex = 129;
             this.label18.Text = "INTF";
             // 
             // gaugeContainer_IO_INTF
@@ -2318,14 +2308,14 @@ namespace I2CDemo
             this.gaugeContainer_IO_INTF.Location = new System.Drawing.Point(80, 230);
             this.gaugeContainer_IO_INTF.Name = "gaugeContainer_IO_INTF";
             this.gaugeContainer_IO_INTF.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_INTF.TabIndex = 131;
+            this.gaugeContainer_IO_INTF.TabIndex = 130;
             // 
             // button_io_read_intf
             // 
             this.button_io_read_intf.Location = new System.Drawing.Point(290, 230);
             this.button_io_read_intf.Name = "button_io_read_intf";
             this.button_io_read_intf.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_intf.TabIndex = 132;
+            this.button_io_read_intf.TabIndex = 131;
             this.button_io_read_intf.Text = "Read";
             this.button_io_read_intf.UseVisualStyleBackColor = true;
             this.button_io_read_intf.Click += new System.EventHandler(this.button_io_read_intf_Click);
@@ -2335,7 +2325,7 @@ namespace I2CDemo
             this.label19.AutoSize = true;
             this.label19.Location = new System.Drawing.Point(10, 266);
             this.label19.Name = "label19";
-            this.label19.TabIndex = 133;
+            this.label19.TabIndex = 132;
             this.label19.Text = "INTCAP";
             // 
             // gaugeContainer_IO_INTCAP
@@ -2376,14 +2366,14 @@ namespace I2CDemo
             this.gaugeContainer_IO_INTCAP.Location = new System.Drawing.Point(80, 260);
             this.gaugeContainer_IO_INTCAP.Name = "gaugeContainer_IO_INTCAP";
             this.gaugeContainer_IO_INTCAP.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_INTCAP.TabIndex = 134;
+            this.gaugeContainer_IO_INTCAP.TabIndex = 133;
             // 
             // button_io_read_intcap
             // 
             this.button_io_read_intcap.Location = new System.Drawing.Point(290, 260);
             this.button_io_read_intcap.Name = "button_io_read_intcap";
             this.button_io_read_intcap.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_intcap.TabIndex = 135;
+            this.button_io_read_intcap.TabIndex = 134;
             this.button_io_read_intcap.Text = "Read";
             this.button_io_read_intcap.UseVisualStyleBackColor = true;
             this.button_io_read_intcap.Click += new System.EventHandler(this.button_io_read_intcap_Click);
@@ -2393,7 +2383,7 @@ namespace I2CDemo
             this.label20.AutoSize = true;
             this.label20.Location = new System.Drawing.Point(10, 296);
             this.label20.Name = "label20";
-            this.label20.TabIndex = 136;
+            this.label20.TabIndex = 135;
             this.label20.Text = "GPIO";
             // 
             // gaugeContainer_IO_GPIO
@@ -2434,7 +2424,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_GPIO.Location = new System.Drawing.Point(80, 290);
             this.gaugeContainer_IO_GPIO.Name = "gaugeContainer_IO_GPIO";
             this.gaugeContainer_IO_GPIO.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_GPIO.TabIndex = 137;
+            this.gaugeContainer_IO_GPIO.TabIndex = 136;
             this.gaugeContainer_IO_GPIO.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_GPIO_MouseDown);
             // 
             // button_io_read_gpio
@@ -2442,7 +2432,7 @@ namespace I2CDemo
             this.button_io_read_gpio.Location = new System.Drawing.Point(290, 290);
             this.button_io_read_gpio.Name = "button_io_read_gpio";
             this.button_io_read_gpio.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_gpio.TabIndex = 138;
+            this.button_io_read_gpio.TabIndex = 137;
             this.button_io_read_gpio.Text = "Read";
             this.button_io_read_gpio.UseVisualStyleBackColor = true;
             this.button_io_read_gpio.Click += new System.EventHandler(this.button_io_read_gpio_Click);
@@ -2452,7 +2442,7 @@ namespace I2CDemo
             this.label21.AutoSize = true;
             this.label21.Location = new System.Drawing.Point(10, 326);
             this.label21.Name = "label21";
-            this.label21.TabIndex = 139;
+            this.label21.TabIndex = 138;
             this.label21.Text = "OLAT";
             // 
             // gaugeContainer_IO_OLAT
@@ -2493,7 +2483,7 @@ namespace I2CDemo
             this.gaugeContainer_IO_OLAT.Location = new System.Drawing.Point(80, 320);
             this.gaugeContainer_IO_OLAT.Name = "gaugeContainer_IO_OLAT";
             this.gaugeContainer_IO_OLAT.Size = new System.Drawing.Size(200, 24);
-            this.gaugeContainer_IO_OLAT.TabIndex = 140;
+            this.gaugeContainer_IO_OLAT.TabIndex = 139;
             this.gaugeContainer_IO_OLAT.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gaugeContainer_IO_OLAT_MouseDown);
             // 
             // button_io_read_olat
@@ -2501,7 +2491,7 @@ namespace I2CDemo
             this.button_io_read_olat.Location = new System.Drawing.Point(290, 320);
             this.button_io_read_olat.Name = "button_io_read_olat";
             this.button_io_read_olat.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_olat.TabIndex = 141;
+            this.button_io_read_olat.TabIndex = 140;
             this.button_io_read_olat.Text = "Read";
             this.button_io_read_olat.UseVisualStyleBackColor = true;
             this.button_io_read_olat.Click += new System.EventHandler(this.button_io_read_olat_Click);
@@ -2516,7 +2506,7 @@ namespace I2CDemo
             this.groupBox4.Location = new System.Drawing.Point(370, 50);
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(200, 125);
-            this.groupBox4.TabIndex = 142;
+            this.groupBox4.TabIndex = 141;
             this.groupBox4.Text = "IOCON";
             // 
             // checkBox_io_seqop
@@ -2524,7 +2514,7 @@ namespace I2CDemo
             this.checkBox_io_seqop.AutoSize = true;
             this.checkBox_io_seqop.Location = new System.Drawing.Point(10, 20);
             this.checkBox_io_seqop.Name = "checkBox_io_seqop";
-            this.checkBox_io_seqop.TabIndex = 143;
+            this.checkBox_io_seqop.TabIndex = 142;
             this.checkBox_io_seqop.Text = "SEQOP";
             this.checkBox_io_seqop.UseVisualStyleBackColor = true;
             this.checkBox_io_seqop.Click += new System.EventHandler(this.checkBox_io_seqop_Click);
@@ -2534,7 +2524,7 @@ namespace I2CDemo
             this.checkBox_io_disslw.AutoSize = true;
             this.checkBox_io_disslw.Location = new System.Drawing.Point(10, 44);
             this.checkBox_io_disslw.Name = "checkBox_io_disslw";
-            this.checkBox_io_disslw.TabIndex = 144;
+            this.checkBox_io_disslw.TabIndex = 143;
             this.checkBox_io_disslw.Text = "DISSLW";
             this.checkBox_io_disslw.UseVisualStyleBackColor = true;
             this.checkBox_io_disslw.Click += new System.EventHandler(this.checkBox_io_disslw_Click);
@@ -2544,7 +2534,7 @@ namespace I2CDemo
             this.checkBox_io_odr.AutoSize = true;
             this.checkBox_io_odr.Location = new System.Drawing.Point(10, 68);
             this.checkBox_io_odr.Name = "checkBox_io_odr";
-            this.checkBox_io_odr.TabIndex = 145;
+            this.checkBox_io_odr.TabIndex = 144;
             this.checkBox_io_odr.Text = "ODR";
             this.checkBox_io_odr.UseVisualStyleBackColor = true;
             this.checkBox_io_odr.Click += new System.EventHandler(this.checkBox_io_odr_Click);
@@ -2554,7 +2544,7 @@ namespace I2CDemo
             this.checkBox_io_intpol.AutoSize = true;
             this.checkBox_io_intpol.Location = new System.Drawing.Point(10, 92);
             this.checkBox_io_intpol.Name = "checkBox_io_intpol";
-            this.checkBox_io_intpol.TabIndex = 146;
+            this.checkBox_io_intpol.TabIndex = 145;
             this.checkBox_io_intpol.Text = "INTPOL";
             this.checkBox_io_intpol.UseVisualStyleBackColor = true;
             this.checkBox_io_intpol.Click += new System.EventHandler(this.checkBox_io_intpol_Click);
@@ -2564,7 +2554,7 @@ namespace I2CDemo
             this.button_io_read_config.Location = new System.Drawing.Point(110, 20);
             this.button_io_read_config.Name = "button_io_read_config";
             this.button_io_read_config.Size = new System.Drawing.Size(60, 23);
-            this.button_io_read_config.TabIndex = 147;
+            this.button_io_read_config.TabIndex = 146;
             this.button_io_read_config.Text = "Read";
             this.button_io_read_config.UseVisualStyleBackColor = true;
             this.button_io_read_config.Click += new System.EventHandler(this.button_io_read_config_Click);
@@ -2574,7 +2564,7 @@ namespace I2CDemo
             this.button_IO_Read.Location = new System.Drawing.Point(370, 185);
             this.button_IO_Read.Name = "button_IO_Read";
             this.button_IO_Read.Size = new System.Drawing.Size(75, 23);
-            this.button_IO_Read.TabIndex = 148;
+            this.button_IO_Read.TabIndex = 147;
             this.button_IO_Read.Text = "Read all";
             this.button_IO_Read.UseVisualStyleBackColor = true;
             this.button_IO_Read.Click += new System.EventHandler(this.button_IO_Read_Click);
@@ -2584,7 +2574,7 @@ namespace I2CDemo
             this.button_io_reset.Location = new System.Drawing.Point(460, 185);
             this.button_io_reset.Name = "button_io_reset";
             this.button_io_reset.Size = new System.Drawing.Size(75, 23);
-            this.button_io_reset.TabIndex = 149;
+            this.button_io_reset.TabIndex = 148;
             this.button_io_reset.Text = "Reset";
             this.button_io_reset.UseVisualStyleBackColor = true;
             this.button_io_reset.Click += new System.EventHandler(this.button_io_reset_Click);
@@ -2605,7 +2595,7 @@ namespace I2CDemo
             this.groupBox7.Location = new System.Drawing.Point(590, 50);
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Size = new System.Drawing.Size(190, 290);
-            this.groupBox7.TabIndex = 150;
+            this.groupBox7.TabIndex = 149;
             this.groupBox7.Text = "Register";
             // 
             // radioButton_IO_IO_DIR
@@ -2613,7 +2603,7 @@ namespace I2CDemo
             this.radioButton_IO_IO_DIR.AutoSize = true;
             this.radioButton_IO_IO_DIR.Location = new System.Drawing.Point(10, 18);
             this.radioButton_IO_IO_DIR.Name = "radioButton_IO_IO_DIR";
-            this.radioButton_IO_IO_DIR.TabIndex = 151;
+            this.radioButton_IO_IO_DIR.TabIndex = 150;
             this.radioButton_IO_IO_DIR.Text = "IODIR (00)";
             this.radioButton_IO_IO_DIR.UseVisualStyleBackColor = true;
             this.radioButton_IO_IO_DIR.Click += new System.EventHandler(this.radioButton_IO_IO_DIR_Click);
@@ -2623,7 +2613,7 @@ namespace I2CDemo
             this.radioButton_IO_IPOL.AutoSize = true;
             this.radioButton_IO_IPOL.Location = new System.Drawing.Point(10, 42);
             this.radioButton_IO_IPOL.Name = "radioButton_IO_IPOL";
-            this.radioButton_IO_IPOL.TabIndex = 152;
+            this.radioButton_IO_IPOL.TabIndex = 151;
             this.radioButton_IO_IPOL.Text = "IPOL (01)";
             this.radioButton_IO_IPOL.UseVisualStyleBackColor = true;
             this.radioButton_IO_IPOL.Click += new System.EventHandler(this.radioButton_IO_IPOL_Click);
@@ -2633,7 +2623,7 @@ namespace I2CDemo
             this.radioButton_IO_GPINTEN.AutoSize = true;
             this.radioButton_IO_GPINTEN.Location = new System.Drawing.Point(10, 66);
             this.radioButton_IO_GPINTEN.Name = "radioButton_IO_GPINTEN";
-            this.radioButton_IO_GPINTEN.TabIndex = 153;
+            this.radioButton_IO_GPINTEN.TabIndex = 152;
             this.radioButton_IO_GPINTEN.Text = "GPINTEN (02)";
             this.radioButton_IO_GPINTEN.UseVisualStyleBackColor = true;
             this.radioButton_IO_GPINTEN.Click += new System.EventHandler(this.radioButton_IO_GPINTEN_Click);
@@ -2643,7 +2633,7 @@ namespace I2CDemo
             this.radioButton_IO_DEFVAL.AutoSize = true;
             this.radioButton_IO_DEFVAL.Location = new System.Drawing.Point(10, 90);
             this.radioButton_IO_DEFVAL.Name = "radioButton_IO_DEFVAL";
-            this.radioButton_IO_DEFVAL.TabIndex = 154;
+            this.radioButton_IO_DEFVAL.TabIndex = 153;
             this.radioButton_IO_DEFVAL.Text = "DEFVAL (03)";
             this.radioButton_IO_DEFVAL.UseVisualStyleBackColor = true;
             this.radioButton_IO_DEFVAL.Click += new System.EventHandler(this.radioButton_IO_DEFVAL_Click);
@@ -2653,7 +2643,7 @@ namespace I2CDemo
             this.radioButton_IO_INTCON.AutoSize = true;
             this.radioButton_IO_INTCON.Location = new System.Drawing.Point(10, 114);
             this.radioButton_IO_INTCON.Name = "radioButton_IO_INTCON";
-            this.radioButton_IO_INTCON.TabIndex = 155;
+            this.radioButton_IO_INTCON.TabIndex = 154;
             this.radioButton_IO_INTCON.Text = "INTCON (04)";
             this.radioButton_IO_INTCON.UseVisualStyleBackColor = true;
             this.radioButton_IO_INTCON.Click += new System.EventHandler(this.radioButton_IO_INTCON_Click);
@@ -2663,7 +2653,7 @@ namespace I2CDemo
             this.radioButton_IO_IOCON.AutoSize = true;
             this.radioButton_IO_IOCON.Location = new System.Drawing.Point(10, 138);
             this.radioButton_IO_IOCON.Name = "radioButton_IO_IOCON";
-            this.radioButton_IO_IOCON.TabIndex = 156;
+            this.radioButton_IO_IOCON.TabIndex = 155;
             this.radioButton_IO_IOCON.Text = "IOCON (05)";
             this.radioButton_IO_IOCON.UseVisualStyleBackColor = true;
             this.radioButton_IO_IOCON.Click += new System.EventHandler(this.radioButton_IO_IOCON_Click);
@@ -2673,7 +2663,7 @@ namespace I2CDemo
             this.radioButton_IO_GPPU.AutoSize = true;
             this.radioButton_IO_GPPU.Location = new System.Drawing.Point(10, 162);
             this.radioButton_IO_GPPU.Name = "radioButton_IO_GPPU";
-            this.radioButton_IO_GPPU.TabIndex = 157;
+            this.radioButton_IO_GPPU.TabIndex = 156;
             this.radioButton_IO_GPPU.Text = "GPPU (06)";
             this.radioButton_IO_GPPU.UseVisualStyleBackColor = true;
             this.radioButton_IO_GPPU.Click += new System.EventHandler(this.radioButton_IO_GPPU_Click);
@@ -2683,7 +2673,7 @@ namespace I2CDemo
             this.radioButton_IO_INTF.AutoSize = true;
             this.radioButton_IO_INTF.Location = new System.Drawing.Point(10, 186);
             this.radioButton_IO_INTF.Name = "radioButton_IO_INTF";
-            this.radioButton_IO_INTF.TabIndex = 158;
+            this.radioButton_IO_INTF.TabIndex = 157;
             this.radioButton_IO_INTF.Text = "INTF (07)";
             this.radioButton_IO_INTF.UseVisualStyleBackColor = true;
             this.radioButton_IO_INTF.Click += new System.EventHandler(this.radioButton_IO_INTF_Click);
@@ -2693,7 +2683,7 @@ namespace I2CDemo
             this.radioButton_IO_INTCAP.AutoSize = true;
             this.radioButton_IO_INTCAP.Location = new System.Drawing.Point(10, 210);
             this.radioButton_IO_INTCAP.Name = "radioButton_IO_INTCAP";
-            this.radioButton_IO_INTCAP.TabIndex = 159;
+            this.radioButton_IO_INTCAP.TabIndex = 158;
             this.radioButton_IO_INTCAP.Text = "INTCAP (08)";
             this.radioButton_IO_INTCAP.UseVisualStyleBackColor = true;
             this.radioButton_IO_INTCAP.Click += new System.EventHandler(this.radioButton_IO_INTCAP_Click);
@@ -2703,7 +2693,7 @@ namespace I2CDemo
             this.radioButton_IO_GPIO.AutoSize = true;
             this.radioButton_IO_GPIO.Location = new System.Drawing.Point(10, 234);
             this.radioButton_IO_GPIO.Name = "radioButton_IO_GPIO";
-            this.radioButton_IO_GPIO.TabIndex = 160;
+            this.radioButton_IO_GPIO.TabIndex = 159;
             this.radioButton_IO_GPIO.Text = "GPIO (09)";
             this.radioButton_IO_GPIO.UseVisualStyleBackColor = true;
             this.radioButton_IO_GPIO.Click += new System.EventHandler(this.radioButton_IO_GPIO_Click);
@@ -2713,7 +2703,7 @@ namespace I2CDemo
             this.radioButton_IO_OLAT.AutoSize = true;
             this.radioButton_IO_OLAT.Location = new System.Drawing.Point(10, 258);
             this.radioButton_IO_OLAT.Name = "radioButton_IO_OLAT";
-            this.radioButton_IO_OLAT.TabIndex = 161;
+            this.radioButton_IO_OLAT.TabIndex = 160;
             this.radioButton_IO_OLAT.Text = "OLAT (0A)";
             this.radioButton_IO_OLAT.UseVisualStyleBackColor = true;
             this.radioButton_IO_OLAT.Click += new System.EventHandler(this.radioButton_IO_OLAT_Click);
@@ -2723,7 +2713,7 @@ namespace I2CDemo
             this.label23.AutoSize = true;
             this.label23.Location = new System.Drawing.Point(370, 230);
             this.label23.Name = "label23";
-            this.label23.TabIndex = 162;
+            this.label23.TabIndex = 161;
             this.label23.Text = "Read address";
             // 
             // textBox_IO_Rd_Word_Addr
@@ -2731,14 +2721,14 @@ namespace I2CDemo
             this.textBox_IO_Rd_Word_Addr.Location = new System.Drawing.Point(470, 227);
             this.textBox_IO_Rd_Word_Addr.Name = "textBox_IO_Rd_Word_Addr";
             this.textBox_IO_Rd_Word_Addr.Size = new System.Drawing.Size(40, 20);
-            this.textBox_IO_Rd_Word_Addr.TabIndex = 163;
+            this.textBox_IO_Rd_Word_Addr.TabIndex = 162;
             // 
             // label24
             // 
             this.label24.AutoSize = true;
             this.label24.Location = new System.Drawing.Point(370, 256);
             this.label24.Name = "label24";
-            this.label24.TabIndex = 164;
+            this.label24.TabIndex = 163;
             this.label24.Text = "Write address";
             // 
             // textBox_IO_Wr_Word_Addr
@@ -2746,14 +2736,14 @@ namespace I2CDemo
             this.textBox_IO_Wr_Word_Addr.Location = new System.Drawing.Point(470, 253);
             this.textBox_IO_Wr_Word_Addr.Name = "textBox_IO_Wr_Word_Addr";
             this.textBox_IO_Wr_Word_Addr.Size = new System.Drawing.Size(40, 20);
-            this.textBox_IO_Wr_Word_Addr.TabIndex = 165;
+            this.textBox_IO_Wr_Word_Addr.TabIndex = 164;
             // 
             // label25
             // 
             this.label25.AutoSize = true;
             this.label25.Location = new System.Drawing.Point(370, 282);
             this.label25.Name = "label25";
-            this.label25.TabIndex = 166;
+            this.label25.TabIndex = 165;
             this.label25.Text = "Value";
             // 
             // textBox_IO_Reg_Value
@@ -2761,7 +2751,7 @@ namespace I2CDemo
             this.textBox_IO_Reg_Value.Location = new System.Drawing.Point(470, 279);
             this.textBox_IO_Reg_Value.Name = "textBox_IO_Reg_Value";
             this.textBox_IO_Reg_Value.Size = new System.Drawing.Size(40, 20);
-            this.textBox_IO_Reg_Value.TabIndex = 167;
+            this.textBox_IO_Reg_Value.TabIndex = 166;
             this.textBox_IO_Reg_Value.TextChanged += new System.EventHandler(this.textBox_IO_Reg_Value_TextChanged);
             // 
             // label_IO_Reg_Value
@@ -2769,7 +2759,7 @@ namespace I2CDemo
             this.label_IO_Reg_Value.AutoSize = true;
             this.label_IO_Reg_Value.Location = new System.Drawing.Point(470, 305);
             this.label_IO_Reg_Value.Name = "label_IO_Reg_Value";
-            this.label_IO_Reg_Value.TabIndex = 168;
+            this.label_IO_Reg_Value.TabIndex = 167;
             this.label_IO_Reg_Value.Text = "0000 0000";
             // 
             // button_I2C_Read_New
@@ -2777,7 +2767,7 @@ namespace I2CDemo
             this.button_I2C_Read_New.Location = new System.Drawing.Point(370, 330);
             this.button_I2C_Read_New.Name = "button_I2C_Read_New";
             this.button_I2C_Read_New.Size = new System.Drawing.Size(75, 23);
-            this.button_I2C_Read_New.TabIndex = 169;
+            this.button_I2C_Read_New.TabIndex = 168;
             this.button_I2C_Read_New.Text = "Read";
             this.button_I2C_Read_New.UseVisualStyleBackColor = true;
             this.button_I2C_Read_New.Click += new System.EventHandler(this.button_I2C_Read_New_Click);
@@ -2787,7 +2777,7 @@ namespace I2CDemo
             this.button_IO_Write.Location = new System.Drawing.Point(460, 330);
             this.button_IO_Write.Name = "button_IO_Write";
             this.button_IO_Write.Size = new System.Drawing.Size(75, 23);
-            this.button_IO_Write.TabIndex = 170;
+            this.button_IO_Write.TabIndex = 169;
             this.button_IO_Write.Text = "Write";
             this.button_IO_Write.UseVisualStyleBackColor = true;
             this.button_IO_Write.Click += new System.EventHandler(this.button_IO_Write_Click);

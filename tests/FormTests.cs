@@ -278,8 +278,8 @@ namespace SPIDemo.Tests
         {
             using (var app = new App())
             {
-                // Bit 15 is a don't-care and bit 0 lies below the result: 0x8FFE carries code 0x7FF.
-                Environment.SetEnvironmentVariable("PKSA_SENSOR_WORD", "0x8FFE");
+                // Bits 15 to 13 lie above the 12-bit result and bit 0 below it: 0xEFFE carries code 0x7FF.
+                Environment.SetEnvironmentVariable("PKSA_SENSOR_WORD", "0xEFFE");
                 app.Tick("timer_ADC");
                 GaugeContainer adc = app.Gauge("ADC");
                 Assert.Equal(2047, adc.NumericIndicators[1].Value);
