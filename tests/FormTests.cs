@@ -54,7 +54,7 @@ namespace SPIDemo.Tests
                 Assert.Equal("Status: Looking for PKSA", app.Status);
                 Assert.Equal(Color.DarkOliveGreen, app.Gauge("LED").StateIndicators["PKS"].FillColor);
 
-                app.Call("OnDeviceChange", Device_Message(Form1.DBT_DEVICEARRIVAL, @"\\?\USB#VID_046D&PID_C52B#0002#{a5dcbf10-6530-11d2-901f-00c04fb951ed}"));
+                app.Call("OnDeviceChange", Device_Message(Form1.DBT_DEVICEARRIVAL, @"\\?\USB#VID_04D8&PID_000A#0002#{a5dcbf10-6530-11d2-901f-00c04fb951ed}"));
                 Assert.False(Form1.m_PKS_attached);
                 Assert.Equal("Status: Looking for PKSA", app.Status);
 
