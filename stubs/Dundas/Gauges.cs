@@ -329,13 +329,11 @@ namespace Dundas.Gauges.WinControl
         public HitTestResult HitTest(int x, int y)
         {
             PointF point = new PointF(x, y);
-            foreach (Gauge gauge in Gauges)
+            Gauge gauge;
+            Pointer pointer = Pointer_At(point, out gauge);
+            if (pointer != null)
             {
-                Pointer pointer = gauge.Pointers.FirstOrDefault(p => gauge.Hits_Pointer(p, point));
-                if (pointer != null)
-                {
-                    return new HitTestResult { Success = true, Name = pointer.Name };
-                }
+                return new HitTestResult { Success = true, Name = pointer.Name };
             }
             PlacedElement element = StateIndicators.Cast<PlacedElement>().Concat(NumericIndicators)
                 .Concat(Labels.Where(l => l.Visible)).Concat(Gauges).FirstOrDefault(e => e.Bounds.Contains(point));
@@ -346,18 +344,25 @@ namespace Dundas.Gauges.WinControl
         {
             if (e.Button == MouseButtons.Left)
             {
-                foreach (Gauge gauge in Gauges)
-                {
-                    Pointer pointer = gauge.Pointers.FirstOrDefault(p => gauge.Hits_Pointer(p, e.Location));
-                    if (pointer != null)
-                    {
-                        m_drag_gauge = gauge;
-                        m_drag_pointer = pointer;
-                        break;
-                    }
-                }
+                m_drag_pointer = Pointer_At(e.Location, out m_drag_gauge);
             }
             base.OnMouseDown(e);
+        }
+
+        /// <summary>The first pointer under the point, and its gauge; null when there is none.</summary>
+        private Pointer Pointer_At(PointF p_point, out Gauge p_gauge)
+        {
+            foreach (Gauge gauge in Gauges)
+            {
+                Pointer pointer = gauge.Pointers.FirstOrDefault(p => gauge.Hits_Pointer(p, p_point));
+                if (pointer != null)
+                {
+                    p_gauge = gauge;
+                    return pointer;
+                }
+            }
+            p_gauge = null;
+            return null;
         }
 
         protected override void OnMouseMove(MouseEventArgs e)
