@@ -563,7 +563,13 @@ namespace I2CDemo
             this.dataGridView_EE.Name = "dataGridView_EE";
             this.dataGridView_EE.Size = new System.Drawing.Size(460, 300);
             this.dataGridView_EE.TabIndex = 6;
+            dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F);
+            dataGridViewCellStyle1.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
             this.dataGridView_EE.DefaultCellStyle = dataGridViewCellStyle1;
             this.dataGridView_EE.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
