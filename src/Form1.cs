@@ -453,6 +453,26 @@ namespace I2CDemo
             m_blink_jumper_text_PGA.Start();
         }
         /// <summary>
+        /// The blink threads set a label's Visible through here, so the change is made on the UI
+        /// thread that owns the label. A change posted after the window has closed is dropped.
+        /// </summary>
+        private void set_blink_label_visible(Label p_label, bool p_visible)
+        {
+            if (p_label.InvokeRequired)
+            {
+                try
+                {
+                    p_label.BeginInvoke(new Action<Label, bool>(set_blink_label_visible), p_label, p_visible);
+                }
+                catch (InvalidOperationException)
+                {
+                    // the window and its handle are gone
+                }
+            }
+            else
+                p_label.Visible = p_visible;
+        }
+        /// <summary>
         /// Runs on its own thread, not the UI thread. Four 250 ms pauses hide and show the label
         /// twice, so one blink takes about one second and always ends with the label visible.
         /// </summary>
@@ -462,13 +482,13 @@ namespace I2CDemo
             // about one second.
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_ADC.Visible = false;
+            set_blink_label_visible(label_Blink_ADC, false);
             Thread.Sleep(MS);
-            label_Blink_ADC.Visible = true;
+            set_blink_label_visible(label_Blink_ADC, true);
             Thread.Sleep(MS);
-            label_Blink_ADC.Visible = false;
+            set_blink_label_visible(label_Blink_ADC, false);
             Thread.Sleep(MS);
-            label_Blink_ADC.Visible = true;           
+            set_blink_label_visible(label_Blink_ADC, true);           
         }
         /// <summary>
         /// Same one-second pattern as blink_jumper_text_ADC, applied to label_Blink_EE; it ends
@@ -478,13 +498,13 @@ namespace I2CDemo
         {
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_EE.Visible = false;
+            set_blink_label_visible(label_Blink_EE, false);
             Thread.Sleep(MS);
-            label_Blink_EE.Visible = true;
+            set_blink_label_visible(label_Blink_EE, true);
             Thread.Sleep(MS);
-            label_Blink_EE.Visible = false;
+            set_blink_label_visible(label_Blink_EE, false);
             Thread.Sleep(MS);
-            label_Blink_EE.Visible = true;  
+            set_blink_label_visible(label_Blink_EE, true);  
         }
         /// <summary>
         /// Same one-second pattern as blink_jumper_text_ADC, applied to label_Blink_DAC; it ends
@@ -494,13 +514,13 @@ namespace I2CDemo
         {
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_DAC.Visible = false;
+            set_blink_label_visible(label_Blink_DAC, false);
             Thread.Sleep(MS);
-            label_Blink_DAC.Visible = true;
+            set_blink_label_visible(label_Blink_DAC, true);
             Thread.Sleep(MS);
-            label_Blink_DAC.Visible = false;
+            set_blink_label_visible(label_Blink_DAC, false);
             Thread.Sleep(MS);
-            label_Blink_DAC.Visible = true;
+            set_blink_label_visible(label_Blink_DAC, true);
         }
         /// <summary>
         /// Same one-second pattern as blink_jumper_text_ADC, applied to label_Blink_DigiPot; it
@@ -510,13 +530,13 @@ namespace I2CDemo
         {
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_DigiPot.Visible = false;
+            set_blink_label_visible(label_Blink_DigiPot, false);
             Thread.Sleep(MS);
-            label_Blink_DigiPot.Visible = true;
+            set_blink_label_visible(label_Blink_DigiPot, true);
             Thread.Sleep(MS);
-            label_Blink_DigiPot.Visible = false;
+            set_blink_label_visible(label_Blink_DigiPot, false);
             Thread.Sleep(MS);
-            label_Blink_DigiPot.Visible = true;
+            set_blink_label_visible(label_Blink_DigiPot, true);
         }
         /// <summary>
         /// Same one-second pattern as blink_jumper_text_ADC, applied to label_Blink_PGA; it ends
@@ -526,13 +546,13 @@ namespace I2CDemo
         {
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_PGA.Visible = false;
+            set_blink_label_visible(label_Blink_PGA, false);
             Thread.Sleep(MS);
-            label_Blink_PGA.Visible = true;
+            set_blink_label_visible(label_Blink_PGA, true);
             Thread.Sleep(MS);
-            label_Blink_PGA.Visible = false;
+            set_blink_label_visible(label_Blink_PGA, false);
             Thread.Sleep(MS);
-            label_Blink_PGA.Visible = true;     
+            set_blink_label_visible(label_Blink_PGA, true);     
         }
         /// <summary>
         /// Same one-second pattern as blink_jumper_text_ADC, applied to label_Blink_IO; it ends
@@ -542,13 +562,13 @@ namespace I2CDemo
         {
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_IO.Visible = false;
+            set_blink_label_visible(label_Blink_IO, false);
             Thread.Sleep(MS);
-            label_Blink_IO.Visible = true;
+            set_blink_label_visible(label_Blink_IO, true);
             Thread.Sleep(MS);
-            label_Blink_IO.Visible = false;
+            set_blink_label_visible(label_Blink_IO, false);
             Thread.Sleep(MS);
-            label_Blink_IO.Visible = true;             
+            set_blink_label_visible(label_Blink_IO, true);             
         }
         /// <summary>
         /// Same one-second pattern as blink_jumper_text_ADC, applied to label_Blink_Temp; it ends
@@ -558,13 +578,13 @@ namespace I2CDemo
         {
             const int MS = 250;
             Thread.Sleep(MS);
-            label_Blink_Temp.Visible = false;
+            set_blink_label_visible(label_Blink_Temp, false);
             Thread.Sleep(MS);
-            label_Blink_Temp.Visible = true;
+            set_blink_label_visible(label_Blink_Temp, true);
             Thread.Sleep(MS);
-            label_Blink_Temp.Visible = false;
+            set_blink_label_visible(label_Blink_Temp, false);
             Thread.Sleep(MS);
-            label_Blink_Temp.Visible = true;           
+            set_blink_label_visible(label_Blink_Temp, true);           
         }        
     }
 }//end namespace

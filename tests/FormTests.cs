@@ -66,6 +66,27 @@ namespace SPIDemo.Tests
         }
 
         [Fact]
+        public void Tab_change_blinks_the_jumper_label_on_the_window_thread()
+        {
+            using (var app = new App())
+            {
+                string[] labels = { "EE", "Temp", "ADC", "DAC", "DigiPot", "PGA", "IO" };
+                foreach (int tab in new[] { 1, 2, 3, 4, 5, 6, 0 })
+                {
+                    Label label = app.Get<Label>("label_Blink_" + labels[tab]);
+                    var threads = new System.Collections.Generic.List<int>();
+                    label.VisibleChanged += (s, e) => threads.Add(System.Threading.Thread.CurrentThread.ManagedThreadId);
+                    app.Tab(tab);
+                    app.Get<System.Threading.Thread>("m_blink_jumper_text_" + labels[tab].ToUpper()).Join();
+                    App.Pump();
+                    Assert.True(threads.Count >= 4);
+                    Assert.True(label.Visible);
+                    Assert.All(threads, id => Assert.Equal(System.Threading.Thread.CurrentThread.ManagedThreadId, id));
+                }
+            }
+        }
+
+        [Fact]
         public void Help_shows_the_page_of_the_current_tab_and_follows_a_tab_change()
         {
             using (var app = new App())
