@@ -94,9 +94,9 @@ namespace I2CDemo
             if (SPIM.Send_Data(2, ref data, true, true, ref stat))
             {
                 data[0] = 0x40;
-                // Rounds the pointer to the nearest index, so 4.6 sends 5 (gain 10), not the gain
-                // value itself.
-                data[1] = (byte)Math.Round(gaugeContainer_PGA.CircularGauges["PGAGauge"].Pointers["GainPointer"].Value);
+                // Truncates the pointer to its index as the gain display does, so 4.6 sends 4 (gain
+                // 8), not the gain value itself.
+                data[1] = (byte)gaugeContainer_PGA.CircularGauges["PGAGauge"].Pointers["GainPointer"].Value;
                 if (SPIM.Send_Data(2, ref data, true, true, ref stat))
                     toolStripStatusLabel1.Text = "Status: PGA updated";
                 else
@@ -211,7 +211,13 @@ namespace I2CDemo
         {
             if (checkBox_PGA_CH0.Checked)
             {
-                gaugeContainer_PGA.NumericIndicators["Source"].Value = Convert.ToDouble(textBox_PGA_CH0_Volt.Text);
+                double volts;
+                if (!double.TryParse(textBox_PGA_CH0_Volt.Text, out volts))
+                {
+                    MessageBox.Show("Please enter a voltage.");
+                    return;
+                }
+                gaugeContainer_PGA.NumericIndicators["Source"].Value = volts;
                 // Unchecking the other channel keeps the two channels exclusive. Its handler acts
                 // only when checked, so this does not recurse back here.
                 checkBox_PGA_CH1.Checked = false;
@@ -228,7 +234,13 @@ namespace I2CDemo
         {
             if (checkBox_PGA_CH1.Checked)
             {
-                gaugeContainer_PGA.NumericIndicators["Source"].Value = Convert.ToDouble(textBox_PGA_CH1_Volt.Text);
+                double volts;
+                if (!double.TryParse(textBox_PGA_CH1_Volt.Text, out volts))
+                {
+                    MessageBox.Show("Please enter a voltage.");
+                    return;
+                }
+                gaugeContainer_PGA.NumericIndicators["Source"].Value = volts;
                 checkBox_PGA_CH0.Checked = false;
                 update_checkbox_data();
                 radioButton_PGA_Channel.Checked = true;

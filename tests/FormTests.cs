@@ -391,7 +391,12 @@ namespace SPIDemo.Tests
                 Assert.Equal(2.5, pga.NumericIndicators["Output"].Value);
                 Assert.Equal(2.5, pga.CircularGauges[1].Pointers[0].Value);
                 Assert.Contains("sent [41 01]", frames);
-                Assert.Contains("sent [40 04]", frames);
+                Assert.Contains("sent [40 03]", frames);
+
+                // An emptied voltage box asks for a voltage and leaves the source as it was.
+                app.Type("textBox_PGA_CH1_Volt", "");
+                Assert.Contains("Please enter a voltage", App.MessageBoxOf(() => App.Call(app.Get<Control>("textBox_PGA_CH1_Volt"), "OnLeave", EventArgs.Empty)));
+                Assert.Equal(0.5, pga.NumericIndicators["Source"].Value);
             }
         }
     }
