@@ -1064,9 +1064,8 @@ namespace I2CDemo
 
         private void update_digipot_detail_register()
         {
-            // The cast drops the fraction, so 127.8 shows as 7F, while Write_Digipot_Data rounds
-            // the same value and sends 0x80. The text box and the sent byte can differ by one.
-            byte Digi_Pot_Value = (byte)gaugeContainer_DigiPot.CircularGauges[0].Pointers[0].Value;
+            // Rounded as Write_Digipot_Data rounds it, so 127.8 shows as 80, the byte that is sent.
+            byte Digi_Pot_Value = (byte)System.Math.Round(gaugeContainer_DigiPot.CircularGauges[0].Pointers[0].Value);
             textBox_DigiPot_Register.Text = String.Format("{0:X2}", Digi_Pot_Value);
         }
 

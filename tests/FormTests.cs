@@ -349,10 +349,19 @@ namespace SPIDemo.Tests
         {
             using (var app = new App())
             {
+                // Straight above the wiper gauge's centre lies 127.5, the middle of its 0 to 255
+                // scale: the register box shows the byte that the release sends.
+                GaugeContainer pot = app.Gauge("DigiPot");
+                app.Click("checkBox_DigiPot_Couple");
+                CircularGauge wiper = pot.CircularGauges["Wiper"];
+                Point top = Point.Round(new PointF(wiper.Location.X + wiper.Size.Width / 2, wiper.Location.Y + 20));
+                string frames = App.Frames(() => App.Drag(pot, "Pointer1", top));
+                Assert.Equal(127.5, pot.CircularGauges[0].Pointers[0].Value);
+                Assert.Contains("sent [11 " + app.Text("textBox_DigiPot_Register") + "]", frames);
+
                 app.Type("textBox_DigiPot_Register", "40");
                 Assert.Equal("0100 0000", app.Text("label_DigiPot_Reg_Value"));
-                string frames = App.Frames(() => app.Click("button1"));
-                GaugeContainer pot = app.Gauge("DigiPot");
+                frames = App.Frames(() => app.Click("button1"));
                 Assert.Equal(64, pot.CircularGauges[0].Pointers[0].Value);
                 Assert.Equal(64 * 9948 / 256.0 + 52, pot.NumericIndicators[1].Value);
                 Assert.Equal(192 * 9948 / 256.0 + 52, pot.NumericIndicators[2].Value);
