@@ -103,39 +103,39 @@ namespace I2CDemo
                     {
                         case 0:
                             {
-                                // These file names are relative, so they resolve against the
-                                // current working directory rather than the executable's folder.
-                                this.richTextBox_Help.LoadFile("EEPROM.rtf");
+                                // The files are looked for beside the executable, wherever the
+                                // working directory is.
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EEPROM.rtf"));
                                 break;
                             }
                         case 1:
                             {
-                                this.richTextBox_Help.LoadFile("TEMP.rtf");
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TEMP.rtf"));
                                 break;
                             }
                         case 2:
                             {
-                                this.richTextBox_Help.LoadFile("ADC.rtf");
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ADC.rtf"));
                                 break;
                             }
                         case 3:
                             {
-                                this.richTextBox_Help.LoadFile("DAC.rtf");
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DAC.rtf"));
                                 break;
                             }
                         case 4:
                             {
-                                this.richTextBox_Help.LoadFile("DigiPot.rtf");
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DigiPot.rtf"));
                                 break;
                             }
                         case 5:
                             {
-                                this.richTextBox_Help.LoadFile("PGA.rtf");
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PGA.rtf"));
                                 break;
                             }
                         case 6:
                             {
-                                this.richTextBox_Help.LoadFile("IO.rtf");
+                                this.richTextBox_Help.LoadFile(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IO.rtf"));
                                 break;
                             }
                     }
