@@ -854,9 +854,9 @@ namespace I2CDemo
             textBox_EE_Word_Addr.Enabled = true;
             textBox_EE_Word_Addr.Text = "";
 
-            gaugeContainer3.Labels["Label3"].Visible = true;
-            gaugeContainer3.Labels["Label4"].Visible = true;
-            gaugeContainer3.Labels["Label6"].Visible = true;
+            gaugeContainer_EE_Field_Labels.Labels["Label3"].Visible = true;
+            gaugeContainer_EE_Field_Labels.Labels["Label4"].Visible = true;
+            gaugeContainer_EE_Field_Labels.Labels["Label6"].Visible = true;
         }
 
         private void radioButton_EE_Write_Enable_Click(object sender, EventArgs e)
@@ -867,9 +867,9 @@ namespace I2CDemo
             textBox_EE_Word_Addr.Enabled = false;
             textBox_EE_Word_Addr.Text = "";
 
-            gaugeContainer3.Labels["Label3"].Visible = false;
-            gaugeContainer3.Labels["Label4"].Visible = false;
-            gaugeContainer3.Labels["Label6"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label3"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label4"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label6"].Visible = false;
         }
 
         private void radioButton_EE_Write_Click(object sender, EventArgs e)
@@ -880,9 +880,9 @@ namespace I2CDemo
             textBox_EE_Word_Addr.Enabled = true;
             textBox_EE_Word_Addr.Text = "";
 
-            gaugeContainer3.Labels["Label3"].Visible = false;
-            gaugeContainer3.Labels["Label4"].Visible = false;
-            gaugeContainer3.Labels["Label6"].Visible = true;
+            gaugeContainer_EE_Field_Labels.Labels["Label3"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label4"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label6"].Visible = true;
         }
 
         private void radioButton_EE_Read_Status_Click(object sender, EventArgs e)
@@ -893,9 +893,9 @@ namespace I2CDemo
             textBox_EE_Word_Addr.Enabled = false;
             textBox_EE_Word_Addr.Text = "";
 
-            gaugeContainer3.Labels["Label3"].Visible = true;
-            gaugeContainer3.Labels["Label4"].Visible = false;
-            gaugeContainer3.Labels["Label6"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label3"].Visible = true;
+            gaugeContainer_EE_Field_Labels.Labels["Label4"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label6"].Visible = false;
         }
 
         private void radioButton_EE_Write_Status_Click(object sender, EventArgs e)
@@ -906,9 +906,9 @@ namespace I2CDemo
             textBox_EE_Word_Addr.Enabled = false;
             textBox_EE_Word_Addr.Text = "";
 
-            gaugeContainer3.Labels["Label3"].Visible = false;
-            gaugeContainer3.Labels["Label4"].Visible = false;
-            gaugeContainer3.Labels["Label6"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label3"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label4"].Visible = false;
+            gaugeContainer_EE_Field_Labels.Labels["Label6"].Visible = false;
         }
 
         private void checkBox_ee_color_change_CheckedChanged(object sender, EventArgs e)

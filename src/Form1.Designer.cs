@@ -141,7 +141,7 @@ namespace I2CDemo
             this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.gaugeContainer_LED = new Dundas.Gauges.WinControl.GaugeContainer();
-            this.pictureBox2 = new System.Windows.Forms.PictureBox();
+            this.pictureBox_Help = new System.Windows.Forms.PictureBox();
             this.pictureBox_Info = new System.Windows.Forms.PictureBox();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPageEE = new System.Windows.Forms.TabPage();
@@ -173,7 +173,7 @@ namespace I2CDemo
             this.radioButton_EE_Write = new System.Windows.Forms.RadioButton();
             this.radioButton_EE_Read_Status = new System.Windows.Forms.RadioButton();
             this.radioButton_EE_Write_Status = new System.Windows.Forms.RadioButton();
-            this.gaugeContainer3 = new Dundas.Gauges.WinControl.GaugeContainer();
+            this.gaugeContainer_EE_Field_Labels = new Dundas.Gauges.WinControl.GaugeContainer();
             this.label41 = new System.Windows.Forms.Label();
             this.textBox_EE_Instruction = new System.Windows.Forms.TextBox();
             this.label43 = new System.Windows.Forms.Label();
@@ -224,7 +224,7 @@ namespace I2CDemo
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.checkBox_DAC_A_B = new System.Windows.Forms.CheckBox();
             this.checkBox_DAC_Gain = new System.Windows.Forms.CheckBox();
-            this.checkBox_DAC_Ouput_Disabled = new System.Windows.Forms.CheckBox();
+            this.checkBox_DAC_Output_Active = new System.Windows.Forms.CheckBox();
             this.checkBox_DAC_Couple = new System.Windows.Forms.CheckBox();
             this.label11 = new System.Windows.Forms.Label();
             this.textBox_DAC_Reg_0 = new System.Windows.Forms.TextBox();
@@ -246,7 +246,7 @@ namespace I2CDemo
             this.label4 = new System.Windows.Forms.Label();
             this.textBox_DigiPot_Register = new System.Windows.Forms.TextBox();
             this.label_DigiPot_Reg_Value = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
+            this.button_DigiPot_Write = new System.Windows.Forms.Button();
             this.checkBox_DigiPot_Couple = new System.Windows.Forms.CheckBox();
             this.tabPagePGA = new System.Windows.Forms.TabPage();
             this.label_Blink_PGA = new System.Windows.Forms.Label();
@@ -330,7 +330,7 @@ namespace I2CDemo
             this.label25 = new System.Windows.Forms.Label();
             this.textBox_IO_Reg_Value = new System.Windows.Forms.TextBox();
             this.label_IO_Reg_Value = new System.Windows.Forms.Label();
-            this.button_I2C_Read_New = new System.Windows.Forms.Button();
+            this.button_IO_Read_Reg = new System.Windows.Forms.Button();
             this.button_IO_Write = new System.Windows.Forms.Button();
             this.statusStrip1.SuspendLayout();
             this.tabControl1.SuspendLayout();
@@ -350,7 +350,7 @@ namespace I2CDemo
             this.tabPageGPIO.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.groupBox7.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Help)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Info)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_EE)).BeginInit();
             this.SuspendLayout();
@@ -395,17 +395,17 @@ namespace I2CDemo
             this.gaugeContainer_LED.Size = new System.Drawing.Size(28, 28);
             this.gaugeContainer_LED.TabIndex = 1;
             // 
-            // pictureBox2
+            // pictureBox_Help
             // 
-            this.pictureBox2.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.pictureBox2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pictureBox2.Location = new System.Drawing.Point(740, 6);
-            this.pictureBox2.Name = "pictureBox2";
-            this.pictureBox2.Size = new System.Drawing.Size(28, 28);
-            this.pictureBox2.TabIndex = 2;
-            this.pictureBox2.TabStop = false;
-            this.toolTip1.SetToolTip(this.pictureBox2, "Help");
-            this.pictureBox2.Click += new System.EventHandler(this.pictureBox2_Click);
+            this.pictureBox_Help.BackColor = System.Drawing.Color.LightSteelBlue;
+            this.pictureBox_Help.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.pictureBox_Help.Location = new System.Drawing.Point(740, 6);
+            this.pictureBox_Help.Name = "pictureBox_Help";
+            this.pictureBox_Help.Size = new System.Drawing.Size(28, 28);
+            this.pictureBox_Help.TabIndex = 2;
+            this.pictureBox_Help.TabStop = false;
+            this.toolTip1.SetToolTip(this.pictureBox_Help, "Help");
+            this.pictureBox_Help.Click += new System.EventHandler(this.pictureBox_Help_Click);
             // 
             // pictureBox_Info
             // 
@@ -444,7 +444,7 @@ namespace I2CDemo
             this.tabPageEE.Controls.Add(this.button_EE_Clear);
             this.tabPageEE.Controls.Add(this.checkBox_ee_color_change);
             this.tabPageEE.Controls.Add(this.groupBox5);
-            this.tabPageEE.Controls.Add(this.gaugeContainer3);
+            this.tabPageEE.Controls.Add(this.gaugeContainer_EE_Field_Labels);
             this.tabPageEE.Controls.Add(this.label41);
             this.tabPageEE.Controls.Add(this.textBox_EE_Instruction);
             this.tabPageEE.Controls.Add(this.label43);
@@ -695,33 +695,33 @@ namespace I2CDemo
             this.radioButton_EE_Write_Status.UseVisualStyleBackColor = true;
             this.radioButton_EE_Write_Status.Click += new System.EventHandler(this.radioButton_EE_Write_Status_Click);
             // 
-            // gaugeContainer3
+            // gaugeContainer_EE_Field_Labels
             // 
             gaugeLabel1.Location = new System.Drawing.PointF(5F, 7F);
             gaugeLabel1.Name = "Label2";
             gaugeLabel1.Size = new System.Drawing.SizeF(75F, 18F);
             gaugeLabel1.Text = "Instruction";
-            this.gaugeContainer3.Labels.Add(gaugeLabel1);
+            this.gaugeContainer_EE_Field_Labels.Labels.Add(gaugeLabel1);
             gaugeLabel2.Location = new System.Drawing.PointF(80F, 7F);
             gaugeLabel2.Name = "Label6";
             gaugeLabel2.Size = new System.Drawing.SizeF(85F, 18F);
             gaugeLabel2.Text = "Word address";
-            this.gaugeContainer3.Labels.Add(gaugeLabel2);
+            this.gaugeContainer_EE_Field_Labels.Labels.Add(gaugeLabel2);
             gaugeLabel3.Location = new System.Drawing.PointF(165F, 7F);
             gaugeLabel3.Name = "Label3";
             gaugeLabel3.Size = new System.Drawing.SizeF(55F, 18F);
             gaugeLabel3.Text = "Data in";
-            this.gaugeContainer3.Labels.Add(gaugeLabel3);
+            this.gaugeContainer_EE_Field_Labels.Labels.Add(gaugeLabel3);
             gaugeLabel4.Location = new System.Drawing.PointF(220F, 7F);
             gaugeLabel4.Name = "Label4";
             gaugeLabel4.Size = new System.Drawing.SizeF(70F, 18F);
             gaugeLabel4.Text = "Byte count";
-            this.gaugeContainer3.Labels.Add(gaugeLabel4);
-            this.gaugeContainer3.BackColor = System.Drawing.Color.OldLace;
-            this.gaugeContainer3.Location = new System.Drawing.Point(490, 185);
-            this.gaugeContainer3.Name = "gaugeContainer3";
-            this.gaugeContainer3.Size = new System.Drawing.Size(290, 30);
-            this.gaugeContainer3.TabIndex = 17;
+            this.gaugeContainer_EE_Field_Labels.Labels.Add(gaugeLabel4);
+            this.gaugeContainer_EE_Field_Labels.BackColor = System.Drawing.Color.OldLace;
+            this.gaugeContainer_EE_Field_Labels.Location = new System.Drawing.Point(490, 185);
+            this.gaugeContainer_EE_Field_Labels.Name = "gaugeContainer_EE_Field_Labels";
+            this.gaugeContainer_EE_Field_Labels.Size = new System.Drawing.Size(290, 30);
+            this.gaugeContainer_EE_Field_Labels.TabIndex = 17;
             // 
             // label41
             // 
@@ -1278,7 +1278,7 @@ namespace I2CDemo
             // 
             this.groupBox2.Controls.Add(this.checkBox_DAC_A_B);
             this.groupBox2.Controls.Add(this.checkBox_DAC_Gain);
-            this.groupBox2.Controls.Add(this.checkBox_DAC_Ouput_Disabled);
+            this.groupBox2.Controls.Add(this.checkBox_DAC_Output_Active);
             this.groupBox2.Location = new System.Drawing.Point(540, 30);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(230, 100);
@@ -1305,15 +1305,15 @@ namespace I2CDemo
             this.checkBox_DAC_Gain.UseVisualStyleBackColor = true;
             this.checkBox_DAC_Gain.Click += new System.EventHandler(this.checkBox_DAC_Gain_Click);
             // 
-            // checkBox_DAC_Ouput_Disabled
+            // checkBox_DAC_Output_Active
             // 
-            this.checkBox_DAC_Ouput_Disabled.AutoSize = true;
-            this.checkBox_DAC_Ouput_Disabled.Location = new System.Drawing.Point(10, 68);
-            this.checkBox_DAC_Ouput_Disabled.Name = "checkBox_DAC_Ouput_Disabled";
-            this.checkBox_DAC_Ouput_Disabled.TabIndex = 65;
-            this.checkBox_DAC_Ouput_Disabled.Text = "Output active (SHDN)";
-            this.checkBox_DAC_Ouput_Disabled.UseVisualStyleBackColor = true;
-            this.checkBox_DAC_Ouput_Disabled.Click += new System.EventHandler(this.checkBox_DAC_Ouput_Disabled_Click);
+            this.checkBox_DAC_Output_Active.AutoSize = true;
+            this.checkBox_DAC_Output_Active.Location = new System.Drawing.Point(10, 68);
+            this.checkBox_DAC_Output_Active.Name = "checkBox_DAC_Output_Active";
+            this.checkBox_DAC_Output_Active.TabIndex = 65;
+            this.checkBox_DAC_Output_Active.Text = "Output active (SHDN)";
+            this.checkBox_DAC_Output_Active.UseVisualStyleBackColor = true;
+            this.checkBox_DAC_Output_Active.Click += new System.EventHandler(this.checkBox_DAC_Output_Active_Click);
             // 
             // checkBox_DAC_Couple
             // 
@@ -1395,7 +1395,7 @@ namespace I2CDemo
             this.tabPageDigiPot.Controls.Add(this.label4);
             this.tabPageDigiPot.Controls.Add(this.textBox_DigiPot_Register);
             this.tabPageDigiPot.Controls.Add(this.label_DigiPot_Reg_Value);
-            this.tabPageDigiPot.Controls.Add(this.button1);
+            this.tabPageDigiPot.Controls.Add(this.button_DigiPot_Write);
             this.tabPageDigiPot.Controls.Add(this.checkBox_DigiPot_Couple);
             this.tabPageDigiPot.Location = new System.Drawing.Point(4, 24);
             this.tabPageDigiPot.Name = "tabPageDigiPot";
@@ -1558,15 +1558,15 @@ namespace I2CDemo
             this.label_DigiPot_Reg_Value.TabIndex = 85;
             this.label_DigiPot_Reg_Value.Text = "0000 0000";
             // 
-            // button1
+            // button_DigiPot_Write
             // 
-            this.button1.Location = new System.Drawing.Point(680, 190);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(75, 23);
-            this.button1.TabIndex = 86;
-            this.button1.Text = "Write";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button_DigiPot_Write.Location = new System.Drawing.Point(680, 190);
+            this.button_DigiPot_Write.Name = "button_DigiPot_Write";
+            this.button_DigiPot_Write.Size = new System.Drawing.Size(75, 23);
+            this.button_DigiPot_Write.TabIndex = 86;
+            this.button_DigiPot_Write.Text = "Write";
+            this.button_DigiPot_Write.UseVisualStyleBackColor = true;
+            this.button_DigiPot_Write.Click += new System.EventHandler(this.button_DigiPot_Write_Click);
             // 
             // checkBox_DigiPot_Couple
             // 
@@ -1896,7 +1896,7 @@ namespace I2CDemo
             this.tabPageGPIO.Controls.Add(this.label25);
             this.tabPageGPIO.Controls.Add(this.textBox_IO_Reg_Value);
             this.tabPageGPIO.Controls.Add(this.label_IO_Reg_Value);
-            this.tabPageGPIO.Controls.Add(this.button_I2C_Read_New);
+            this.tabPageGPIO.Controls.Add(this.button_IO_Read_Reg);
             this.tabPageGPIO.Controls.Add(this.button_IO_Write);
             this.tabPageGPIO.Location = new System.Drawing.Point(4, 24);
             this.tabPageGPIO.Name = "tabPageGPIO";
@@ -2768,15 +2768,15 @@ namespace I2CDemo
             this.label_IO_Reg_Value.TabIndex = 167;
             this.label_IO_Reg_Value.Text = "0000 0000";
             // 
-            // button_I2C_Read_New
+            // button_IO_Read_Reg
             // 
-            this.button_I2C_Read_New.Location = new System.Drawing.Point(370, 330);
-            this.button_I2C_Read_New.Name = "button_I2C_Read_New";
-            this.button_I2C_Read_New.Size = new System.Drawing.Size(75, 23);
-            this.button_I2C_Read_New.TabIndex = 168;
-            this.button_I2C_Read_New.Text = "Read";
-            this.button_I2C_Read_New.UseVisualStyleBackColor = true;
-            this.button_I2C_Read_New.Click += new System.EventHandler(this.button_I2C_Read_New_Click);
+            this.button_IO_Read_Reg.Location = new System.Drawing.Point(370, 330);
+            this.button_IO_Read_Reg.Name = "button_IO_Read_Reg";
+            this.button_IO_Read_Reg.Size = new System.Drawing.Size(75, 23);
+            this.button_IO_Read_Reg.TabIndex = 168;
+            this.button_IO_Read_Reg.Text = "Read";
+            this.button_IO_Read_Reg.UseVisualStyleBackColor = true;
+            this.button_IO_Read_Reg.Click += new System.EventHandler(this.button_IO_Read_Reg_Click);
             // 
             // button_IO_Write
             // 
@@ -2793,7 +2793,7 @@ namespace I2CDemo
             this.ClientSize = new System.Drawing.Size(816, 590);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.gaugeContainer_LED);
-            this.Controls.Add(this.pictureBox2);
+            this.Controls.Add(this.pictureBox_Help);
             this.Controls.Add(this.pictureBox_Info);
             this.Controls.Add(this.tabControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
@@ -2838,7 +2838,7 @@ namespace I2CDemo
             this.tabControl1.ResumeLayout(false);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.pictureBox2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Help)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_Info)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_EE)).EndInit();
             this.ResumeLayout(false);

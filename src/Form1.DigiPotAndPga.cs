@@ -24,7 +24,7 @@ namespace I2CDemo
             }
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void button_DigiPot_Write_Click(object sender, EventArgs e)
         {
             // An empty box is rejected before parsing.
             if (textBox_DigiPot_Register.Text == "")
@@ -323,7 +323,7 @@ namespace I2CDemo
             }
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBox_Help_Click(object sender, EventArgs e)
         {
             // The flag stops a second help window from opening while it is set.
             if (!m_help_is_visible)

@@ -540,7 +540,7 @@ namespace I2CDemo
                 }
             }
         }
-        private void checkBox_DAC_Ouput_Disabled_Click(object sender, EventArgs e)
+        private void checkBox_DAC_Output_Active_Click(object sender, EventArgs e)
         {
             /* self-clear after writing */
             this.Write_DAC_Data();
@@ -576,10 +576,10 @@ namespace I2CDemo
             data[0] = (byte)(reg_val >> 8);
             data[1] = (byte)(reg_val);
             string message_string = "";
-            // Control bits go in the high byte, above the 12-bit value: 0x10 for Ouput_Disabled,
+            // Control bits go in the high byte, above the 12-bit value: 0x10 for Output_Active,
             // 0x20 for Gain and 0x80 for A/B. 0x40 is never set. Example: value 2048 (0x0800) with
             // the first two checked sends 0x38 0x00.
-            if (this.checkBox_DAC_Ouput_Disabled.Checked) data[0] |= 1 << 4;
+            if (this.checkBox_DAC_Output_Active.Checked) data[0] |= 1 << 4;
             if (this.checkBox_DAC_Gain.Checked) data[0] |= 1 << 5;
             if (this.checkBox_DAC_A_B.Checked) data[0] |= 1 << 7;
 
@@ -616,10 +616,10 @@ namespace I2CDemo
             }
             gaugeContainer_DAC.NumericIndicators[0].Value = gaugeContainer_DAC.CircularGauges[0].Pointers[0].Value;
 
-            // With checkBox_DAC_Ouput_Disabled unchecked, the output gauge reads 0. When it is
+            // With checkBox_DAC_Output_Active unchecked, the output gauge reads 0. When it is
             // checked, the gauge shows value / 1000, or value / 2000 with Gain checked, so 4095
             // shows 4.095 or 2.0475.
-            if (!this.checkBox_DAC_Ouput_Disabled.Checked)
+            if (!this.checkBox_DAC_Output_Active.Checked)
             {
                 gaugeContainer_DAC.CircularGauges[1].Pointers[0].Value = 0;
             }
@@ -643,7 +643,7 @@ namespace I2CDemo
                 byte[] data = new byte[2];
                 data[0] = (byte)(reg_val >> 8);
                 data[1] = (byte)(reg_val);
-                if (this.checkBox_DAC_Ouput_Disabled.Checked) data[0] |= 1 << 4;
+                if (this.checkBox_DAC_Output_Active.Checked) data[0] |= 1 << 4;
                 if (this.checkBox_DAC_Gain.Checked) data[0] |= 1 << 5;
                 if (this.checkBox_DAC_A_B.Checked) data[0] |= 1 << 7;
 
@@ -705,11 +705,11 @@ namespace I2CDemo
                     // start another write.
                     if ((data[0] & 0x10) == 0x10)
                     {
-                        this.checkBox_DAC_Ouput_Disabled.Checked = true;
+                        this.checkBox_DAC_Output_Active.Checked = true;
                     }
                     else
                     {
-                        this.checkBox_DAC_Ouput_Disabled.Checked = false;
+                        this.checkBox_DAC_Output_Active.Checked = false;
                     }
                     if ((data[0] & 0x20) == 0x20)
                     {

@@ -888,8 +888,8 @@ namespace I2CDemo
             s = "0x" + textBox_IO_Reg_Value.Text;
             // The explicit cast keeps only the low eight bits in the default unchecked context, so
             // "1FF" becomes 0xFF.
-            byte word_addr = (byte)PICkitS.Utilities.Convert_Value_To_Int(s);
-            byte_to_bin(word_addr, ref s);
+            byte reg_value = (byte)PICkitS.Utilities.Convert_Value_To_Int(s);
+            byte_to_bin(reg_value, ref s);
             label_IO_Reg_Value.Text = s;
         }
         #endregion
@@ -899,7 +899,7 @@ namespace I2CDemo
         /// Reads whatever address the radio buttons placed in the read box, using the same two-call
         /// read as the fixed readers. If the box is empty, a message is shown and nothing is sent.
         /// </summary>
-        private void button_I2C_Read_New_Click(object sender, System.EventArgs e)
+        private void button_IO_Read_Reg_Click(object sender, System.EventArgs e)
         {
             if (textBox_IO_Rd_Word_Addr.Text == "")
             {

@@ -188,7 +188,7 @@ namespace I2CDemo
         private System.Windows.Forms.Label label22;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.PictureBox pictureBox1;
-        private System.Windows.Forms.Button button_I2C_Read_New;
+        private System.Windows.Forms.Button button_IO_Read_Reg;
         private System.Windows.Forms.TextBox textBox_IO_Rd_Word_Addr;
         private System.Windows.Forms.TextBox textBox_I2C_Rd_Addr;
         private System.Windows.Forms.TextBox textBox_IO_Reg_Value;
@@ -266,7 +266,7 @@ namespace I2CDemo
         private System.Windows.Forms.TextBox textBox_EE_Word_Addr;
         private System.Windows.Forms.TextBox textBox45;
         private System.Windows.Forms.TextBox textBox46;
-        private Dundas.Gauges.WinControl.GaugeContainer gaugeContainer3;
+        private Dundas.Gauges.WinControl.GaugeContainer gaugeContainer_EE_Field_Labels;
         private System.Windows.Forms.ToolTip toolTip1;
         private System.Windows.Forms.GroupBox groupBox5;
         private System.Windows.Forms.RadioButton radioButton_EE_Write;
@@ -293,7 +293,7 @@ namespace I2CDemo
         private System.Windows.Forms.TextBox textBox25;
         private System.Windows.Forms.CheckBox checkBox_DAC_A_B;
         private System.Windows.Forms.CheckBox checkBox_DAC_Gain;
-        private System.Windows.Forms.CheckBox checkBox_DAC_Ouput_Disabled;
+        private System.Windows.Forms.CheckBox checkBox_DAC_Output_Active;
         private System.Windows.Forms.TextBox textBox2;
         private System.Windows.Forms.TextBox textBox4;
         private System.Windows.Forms.TextBox textBox12;
@@ -312,7 +312,7 @@ namespace I2CDemo
         private System.Windows.Forms.CheckBox checkBox_DigiPot_Couple;
         private System.Windows.Forms.Label label_DigiPot_Reg_Value;
         private System.Windows.Forms.TextBox textBox_DigiPot_Register;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button button_DigiPot_Write;
         private System.Windows.Forms.GroupBox groupBox3;
         private System.Windows.Forms.RadioButton radioButton_DigiPot_Shutdown;
         private System.Windows.Forms.RadioButton radioButton_DigiPot_Write_Data;
@@ -345,7 +345,7 @@ namespace I2CDemo
         private System.Windows.Forms.CheckBox checkBox_PGA_CH1;
         private System.Windows.Forms.CheckBox checkBox_PGA_CH0;
         private System.Windows.Forms.Label label5;
-        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox pictureBox_Help;
         private System.Windows.Forms.TextBox textBox7;
         private System.Windows.Forms.TextBox textBox3;
         private System.Windows.Forms.TextBox textBox5;

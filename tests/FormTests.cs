@@ -92,7 +92,7 @@ namespace SPIDemo.Tests
             using (var app = new App())
             {
                 app.Tab(2);
-                app.Click("pictureBox2");
+                app.Click("pictureBox_Help");
                 SPIHelp help = app.Get<SPIHelp>("m_help");
                 RichTextBox text = help.Controls.OfType<RichTextBox>().Single();
                 App.WaitFor(() => text.Text.StartsWith("ADC"));
@@ -328,7 +328,7 @@ namespace SPIDemo.Tests
                 string frames = App.Frames(() => app.Click("button_DAC_Write"));
                 Assert.Contains("sent [38 00]", frames);
                 Assert.Equal("Status: DAC Updated", app.Status);
-                Assert.True(app.Get<CheckBox>("checkBox_DAC_Ouput_Disabled").Checked);
+                Assert.True(app.Get<CheckBox>("checkBox_DAC_Output_Active").Checked);
                 Assert.True(app.Get<CheckBox>("checkBox_DAC_Gain").Checked);
                 Assert.False(app.Get<CheckBox>("checkBox_DAC_A_B").Checked);
                 GaugeContainer dac = app.Gauge("DAC");
@@ -361,7 +361,7 @@ namespace SPIDemo.Tests
 
                 app.Type("textBox_DigiPot_Register", "40");
                 Assert.Equal("0100 0000", app.Text("label_DigiPot_Reg_Value"));
-                frames = App.Frames(() => app.Click("button1"));
+                frames = App.Frames(() => app.Click("button_DigiPot_Write"));
                 Assert.Equal(64, pot.CircularGauges[0].Pointers[0].Value);
                 Assert.Equal(64 * 9948 / 256.0 + 52, pot.NumericIndicators[1].Value);
                 Assert.Equal(192 * 9948 / 256.0 + 52, pot.NumericIndicators[2].Value);
@@ -431,7 +431,7 @@ namespace SPIDemo.Tests
                 Assert.Equal(new double[] { 25, 25, 25, 75, 25, 25, 25, 25 }, Lamps(gppu));
 
                 app.Click("radioButton_IO_GPPU");
-                app.Click("button_I2C_Read_New");
+                app.Click("button_IO_Read_Reg");
                 Assert.Equal("08", app.Text("textBox_IO_Reg_Value"));
                 Assert.Equal("0000 1000", app.Text("label_IO_Reg_Value"));
 
@@ -466,7 +466,7 @@ namespace SPIDemo.Tests
                 Assert.True(app.Get<CheckBox>("checkBox_io_odr").Checked);
                 Assert.False(app.Get<CheckBox>("checkBox_io_intpol").Checked);
                 app.Click("radioButton_IO_IOCON");
-                app.Click("button_I2C_Read_New");
+                app.Click("button_IO_Read_Reg");
                 Assert.Equal("24", app.Text("textBox_IO_Reg_Value"));
             }
         }
@@ -476,7 +476,7 @@ namespace SPIDemo.Tests
         {
             using (var app = new App())
             {
-                string message = App.MessageBoxOf(() => app.Click("button_I2C_Read_New"));
+                string message = App.MessageBoxOf(() => app.Click("button_IO_Read_Reg"));
                 Assert.Contains("Please select a register to read.", message);
 
                 app.Type("textBox_IO_Reg_Value", "1A5");
