@@ -177,16 +177,16 @@ namespace I2CDemo
             // All collections have the same number of members.
             for (int index = 0; index < 8; index++)
             {
-                m_iodir[index].Value = 25;
-                m_ipol[index].Value = 25;
-                m_gpinten[index].Value = 25;
-                m_defval[index].Value = 25;
-                m_intcon[index].Value = 25;
-                m_gppu[index].Value = 25;
-                m_intf[index].Value = 25;
-                m_intcap[index].Value = 25;
-                m_gpio[index].Value = 25;
-                m_olat[index].Value = 25;
+                m_iodir[index].Value = OFF;
+                m_ipol[index].Value = OFF;
+                m_gpinten[index].Value = OFF;
+                m_defval[index].Value = OFF;
+                m_intcon[index].Value = OFF;
+                m_gppu[index].Value = OFF;
+                m_intf[index].Value = OFF;
+                m_intcap[index].Value = OFF;
+                m_gpio[index].Value = OFF;
+                m_olat[index].Value = OFF;
             }
             // We have to do this one individually.
             gaugeContainer_PGA.NumericIndicators["Source"].Value = 1;
@@ -476,8 +476,8 @@ namespace I2CDemo
                     string devName = new string(devBroadcastDeviceInterface.dbcc_name, 0, stringSize);
 
                     // The name should contain the VID (4d8) and PID (0036) if it's a PICkitS.
-                    string VID = String.Format("{0:X04}", 0x4D8);
-                    string PID = String.Format("{0:X04}", 0x0036);
+                    string VID = String.Format("{0:X04}", OUR_USB_VENDORID);
+                    string PID = String.Format("{0:X04}", OUR_USB_PICKIT_PRODUCTID);
 
                     // Make everything uppercase to ensure the match occurs
                     devName = devName.ToUpper();

@@ -780,7 +780,7 @@ namespace I2CDemo
                 // Each of the 8 indicators whose Value is 75 adds its weight from m_io_bit_array.
                 // Since weights are added, the array must hold eight distinct single bits for the
                 // sum to stay a valid mask.
-                if (m_iodir[i].Value == 75)
+                if (m_iodir[i].Value == ON)
                 {
                     m_io_iodir_reg += (byte)m_io_bit_array[i];
                 }
@@ -810,7 +810,7 @@ namespace I2CDemo
             m_io_ipol_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_ipol[i].Value == 75)
+                if (m_ipol[i].Value == ON)
                 {
                     m_io_ipol_reg += (byte)m_io_bit_array[i];
                 }
@@ -840,7 +840,7 @@ namespace I2CDemo
             m_io_gpinten_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_gpinten[i].Value == 75)
+                if (m_gpinten[i].Value == ON)
                 {
                     m_io_gpinten_reg += (byte)m_io_bit_array[i];
                 }
@@ -870,7 +870,7 @@ namespace I2CDemo
             m_io_defval_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_defval[i].Value == 75)
+                if (m_defval[i].Value == ON)
                 {
                     m_io_defval_reg += (byte)m_io_bit_array[i];
                 }
@@ -900,7 +900,7 @@ namespace I2CDemo
             m_io_intcon_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_intcon[i].Value == 75)
+                if (m_intcon[i].Value == ON)
                 {
                     m_io_intcon_reg += (byte)m_io_bit_array[i];
                 }
@@ -930,7 +930,7 @@ namespace I2CDemo
             m_io_gppu_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_gppu[i].Value == 75)
+                if (m_gppu[i].Value == ON)
                 {
                     m_io_gppu_reg += (byte)m_io_bit_array[i];
                 }
@@ -960,7 +960,7 @@ namespace I2CDemo
             m_io_gpio_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_gpio[i].Value == 75)
+                if (m_gpio[i].Value == ON)
                 {
                     m_io_gpio_reg += (byte)m_io_bit_array[i];
                 }
@@ -990,7 +990,7 @@ namespace I2CDemo
             m_io_olat_reg = 0;
             for (int i = 0; i < 8; i++)
             {
-                if (m_olat[i].Value == 75)
+                if (m_olat[i].Value == ON)
                 {
                     m_io_olat_reg += (byte)m_io_bit_array[i];
                 }

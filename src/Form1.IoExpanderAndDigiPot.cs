@@ -51,11 +51,11 @@ namespace I2CDemo
                             // 75 and 25 sit on either side of the 50 threshold that the lamp click
                             // handlers use to decide the toggle, so any new lamp values must stay
                             // on the same sides.
-                            m_iodir[i].Value = 75;
+                            m_iodir[i].Value = ON;
                         }
                         else
                         {
-                            m_iodir[i].Value = 25;
+                            m_iodir[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: IODIR Updated";
@@ -92,11 +92,11 @@ namespace I2CDemo
                     {
                         if ((m_io_ipol_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_ipol[i].Value = 75;
+                            m_ipol[i].Value = ON;
                         }
                         else
                         {
-                            m_ipol[i].Value = 25;
+                            m_ipol[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: IPOL Updated";
@@ -135,11 +135,11 @@ namespace I2CDemo
                     {
                         if ((m_io_gpinten_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_gpinten[i].Value = 75;
+                            m_gpinten[i].Value = ON;
                         }
                         else
                         {
-                            m_gpinten[i].Value = 25;
+                            m_gpinten[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: GPINTEN Updated";
@@ -177,11 +177,11 @@ namespace I2CDemo
                     {
                         if ((m_io_defval_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_defval[i].Value = 75;
+                            m_defval[i].Value = ON;
                         }
                         else
                         {
-                            m_defval[i].Value = 25;
+                            m_defval[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: DEFVAL Updated";
@@ -219,11 +219,11 @@ namespace I2CDemo
                     {
                         if ((m_io_intcon_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_intcon[i].Value = 75;
+                            m_intcon[i].Value = ON;
                         }
                         else
                         {
-                            m_intcon[i].Value = 25;
+                            m_intcon[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: INTCON Updated";
@@ -263,11 +263,11 @@ namespace I2CDemo
                     {
                         if ((m_io_gppu_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_gppu[i].Value = 75;
+                            m_gppu[i].Value = ON;
                         }
                         else
                         {
-                            m_gppu[i].Value = 25;
+                            m_gppu[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: GPPU Updated";
@@ -305,11 +305,11 @@ namespace I2CDemo
                     {
                         if ((m_io_intf_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_intf[i].Value = 75;
+                            m_intf[i].Value = ON;
                         }
                         else
                         {
-                            m_intf[i].Value = 25;
+                            m_intf[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: INTF Updated";
@@ -347,11 +347,11 @@ namespace I2CDemo
                     {
                         if ((m_io_intcap_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_intcap[i].Value = 75;
+                            m_intcap[i].Value = ON;
                         }
                         else
                         {
-                            m_intcap[i].Value = 25;
+                            m_intcap[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: INTCAP Updated";
@@ -389,11 +389,11 @@ namespace I2CDemo
                     {
                         if ((m_io_gpio_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_gpio[i].Value = 75;
+                            m_gpio[i].Value = ON;
                         }
                         else
                         {
-                            m_gpio[i].Value = 25;
+                            m_gpio[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: GPIO Updated";
@@ -431,11 +431,11 @@ namespace I2CDemo
                     {
                         if ((m_io_olat_reg & m_io_bit_array[i]) == m_io_bit_array[i])
                         {
-                            m_olat[i].Value = 75;
+                            m_olat[i].Value = ON;
                         }
                         else
                         {
-                            m_olat[i].Value = 25;
+                            m_olat[i].Value = OFF;
                         }
                     }
                     toolStripStatusLabel1.Text = "Status: OLAT Updated";
@@ -668,11 +668,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_IODir.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_IODir.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_IODir.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_IODir.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_IODir.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             // The write is called even when the click misses every lamp.
@@ -686,11 +686,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_IPOL.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_IPOL.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_IPOL.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_IPOL.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_IPOL.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_ipol_reg();
@@ -704,11 +704,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_GPINTEN.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_GPINTEN.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_GPINTEN.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_GPINTEN.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_GPINTEN.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_gpinten_reg();
@@ -721,11 +721,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_DEFVAL.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_DEFVAL.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_DEFVAL.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_DEFVAL.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_DEFVAL.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_defval_reg();
@@ -738,11 +738,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_INTCON.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_INTCON.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_INTCON.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_INTCON.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_INTCON.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_intcon_reg();
@@ -755,11 +755,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_GPPU.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_GPPU.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_GPPU.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_GPPU.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_GPPU.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_gppu_reg();
@@ -772,11 +772,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_GPIO.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_GPIO.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_GPIO.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_GPIO.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_GPIO.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_gpio_reg();
@@ -789,11 +789,11 @@ namespace I2CDemo
             {
                 if (gaugeContainer_IO_OLAT.StateIndicators[htr.Name].Value < 50)
                 {
-                    gaugeContainer_IO_OLAT.StateIndicators[htr.Name].Value = 75;
+                    gaugeContainer_IO_OLAT.StateIndicators[htr.Name].Value = ON;
                 }
                 else
                 {
-                    gaugeContainer_IO_OLAT.StateIndicators[htr.Name].Value = 25;
+                    gaugeContainer_IO_OLAT.StateIndicators[htr.Name].Value = OFF;
                 }
             }
             write_olat_reg();
