@@ -228,7 +228,7 @@ namespace I2CDemo
 
             // The mask stays fixed at the top bit while the value shifts under it, so bits come
             // out from most to least significant.
-            uint temp = (uint)0x80;
+            uint temp = 0x80;
             string temp_bin;
 
             p_string_value = "";
@@ -383,11 +383,10 @@ namespace I2CDemo
             try
             {
                 // WParam contains the event type.
-                IntPtr intPtr = m.WParam;
 
                 // Did we receive DBT_DEVICEARRIVAL or DBT_DEVICEREMOVECOMPLETE?
 
-                switch (intPtr.ToInt32())
+                switch (m.WParam.ToInt32())
                 {
                     //*****************************
                     case DBT_DEVICEARRIVAL:
@@ -465,7 +464,7 @@ namespace I2CDemo
                     // Obtain the number of characters in dbch_name by subtracting the bytes
                     // in the strucutre that are not part of dbch_name and dividing by 2 because there are 
                     // 2 bytes per character.
-                    int stringSize = System.Convert.ToInt32(devBroadcastHeader.dbch_size - 31) / 2;
+                    int stringSize = (devBroadcastHeader.dbch_size - 31) / 2;
                     // One extra char is allocated beyond the counted length. Only the first
                     // stringSize chars are turned into the name string.
                     devBroadcastDeviceInterface.dbcc_name = new char[stringSize + 1];

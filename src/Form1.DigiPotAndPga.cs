@@ -198,9 +198,9 @@ namespace I2CDemo
             // Sets the output scale to the largest possible output (source times the top gain of
             // 32), capped at 5. A 0.1 source gives a maximum of 3.2, and a 0.2 source gives 6.4,
             // which is capped to 5.
-            if (gaugeContainer_PGA.NumericIndicators["Source"].Value * (double)32 < 5F)
+            if (gaugeContainer_PGA.NumericIndicators["Source"].Value * 32 < 5F)
                 gaugeContainer_PGA.CircularGauges[1].Scales[0].Maximum =
-                    gaugeContainer_PGA.NumericIndicators["Source"].Value * (double)32;
+                    gaugeContainer_PGA.NumericIndicators["Source"].Value * 32;
             else
                 gaugeContainer_PGA.CircularGauges[1].Scales[0].Maximum = 5;
             write_pga_registers();

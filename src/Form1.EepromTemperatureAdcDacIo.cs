@@ -317,7 +317,7 @@ namespace I2CDemo
                         // 0.0625 = 51.125 degrees. Bytes 0xFF 0xF8 give -8, shifted to -1, which
                         // is -0.0625 degrees.
                         temp_binary >>= 3;
-                        double temperature = (double)(temp_binary * 0.0625);
+                        double temperature = temp_binary * 0.0625;
                         if (temperature < 165.0 && temperature > -75)
                         {
                             chart_Temperature.Series[0].Points.AddXY(m_temp_chart_index, temperature);
@@ -403,7 +403,7 @@ namespace I2CDemo
 
                 this.gaugeContainer_ADC.CircularGauges[0].Pointers[0].Value = voltage_in;
                 this.gaugeContainer_ADC.NumericIndicators[0].Value = voltage_in;
-                this.gaugeContainer_ADC.CircularGauges["Raw"].Pointers[0].Value = (double)raw_adc;
+                this.gaugeContainer_ADC.CircularGauges["Raw"].Pointers[0].Value = raw_adc;
                 this.gaugeContainer_ADC.NumericIndicators[1].Value = raw_adc;
                 this.gaugeContainer_ADC.NumericIndicators[2].Value = source_voltage;
 
@@ -782,11 +782,11 @@ namespace I2CDemo
                 // sum to stay a valid mask.
                 if (m_iodir[i].Value == ON)
                 {
-                    m_io_iodir_reg += (byte)m_io_bit_array[i];
+                    m_io_iodir_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x00;
+            data[1] = 0x00;
             data[2] = m_io_iodir_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -812,11 +812,11 @@ namespace I2CDemo
             {
                 if (m_ipol[i].Value == ON)
                 {
-                    m_io_ipol_reg += (byte)m_io_bit_array[i];
+                    m_io_ipol_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x01;
+            data[1] = 0x01;
             data[2] = m_io_ipol_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -842,11 +842,11 @@ namespace I2CDemo
             {
                 if (m_gpinten[i].Value == ON)
                 {
-                    m_io_gpinten_reg += (byte)m_io_bit_array[i];
+                    m_io_gpinten_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x02;
+            data[1] = 0x02;
             data[2] = m_io_gpinten_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -872,11 +872,11 @@ namespace I2CDemo
             {
                 if (m_defval[i].Value == ON)
                 {
-                    m_io_defval_reg += (byte)m_io_bit_array[i];
+                    m_io_defval_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x03;
+            data[1] = 0x03;
             data[2] = m_io_defval_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -902,11 +902,11 @@ namespace I2CDemo
             {
                 if (m_intcon[i].Value == ON)
                 {
-                    m_io_intcon_reg += (byte)m_io_bit_array[i];
+                    m_io_intcon_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x04;
+            data[1] = 0x04;
             data[2] = m_io_intcon_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -932,11 +932,11 @@ namespace I2CDemo
             {
                 if (m_gppu[i].Value == ON)
                 {
-                    m_io_gppu_reg += (byte)m_io_bit_array[i];
+                    m_io_gppu_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x06;
+            data[1] = 0x06;
             data[2] = m_io_gppu_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -962,11 +962,11 @@ namespace I2CDemo
             {
                 if (m_gpio[i].Value == ON)
                 {
-                    m_io_gpio_reg += (byte)m_io_bit_array[i];
+                    m_io_gpio_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x09;
+            data[1] = 0x09;
             data[2] = m_io_gpio_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
@@ -992,11 +992,11 @@ namespace I2CDemo
             {
                 if (m_olat[i].Value == ON)
                 {
-                    m_io_olat_reg += (byte)m_io_bit_array[i];
+                    m_io_olat_reg += m_io_bit_array[i];
                 }
             }
             data[0] = m_IO_Slave_Addr;
-            data[1] = (byte)0x0A;
+            data[1] = 0x0A;
             data[2] = m_io_olat_reg;
             bool ret_val = PICkitS.SPIM.Send_Data(3, ref data, true, true, ref message_string);
             if (!ret_val)
